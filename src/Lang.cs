@@ -1,0 +1,74 @@
+/// <summary>
+/// Holds the texts of the game. Each language slot overrides every member with its own text.
+/// </summary>
+public abstract class Lang
+{
+	public abstract string MailUnitClick { get; }
+	public abstract string isMaili_1_Baslik { get; }
+	public abstract string isMaili_1_1 { get; }
+	public abstract string isMaili_1_2 { get; }
+	public abstract string isMaili_1_3 { get; }
+	public abstract string isMaili_2_Baslik { get; }
+	public abstract string isMaili_2_1 { get; }
+	public abstract string isMaili_2_2 { get; }
+	public abstract string isMaili_2_3 { get; }
+	public abstract string isMaili_3_Baslik { get; }
+	public abstract string isMaili_3_1 { get; }
+	public abstract string isMaili_3_2 { get; }
+	public abstract string isMaili_3_3 { get; }
+	public abstract string isMaili_4_Baslik { get; }
+	public abstract string isMaili_4_1 { get; }
+	public abstract string isMaili_4_2 { get; }
+	public abstract string isMaili_4_3 { get; }
+	public abstract string isMaili_5_Baslik { get; }
+	public abstract string isMaili_5_1 { get; }
+	public abstract string isMaili_5_2 { get; }
+	public abstract string isMaili_5_3 { get; }
+	public abstract string isMaili_6_Baslik { get; }
+	public abstract string isMaili_6_1 { get; }
+	public abstract string isMaili_6_2 { get; }
+	public abstract string isMaili_6_3 { get; }
+	public abstract string isMaili_7_Baslik { get; }
+	public abstract string isMaili_7_1 { get; }
+	public abstract string isMaili_7_2 { get; }
+	public abstract string isMaili_7_3 { get; }
+	public abstract string isMaili_8_Baslik { get; }
+	public abstract string isMaili_8_1 { get; }
+	public abstract string isMaili_8_2 { get; }
+	public abstract string isMaili_8_3 { get; }
+	public abstract string SpamMaili_1_Baslik { get; }
+	public abstract string SpamMaili_1_1 { get; }
+	public abstract string SpamMaili_1_2 { get; }
+	public abstract string SpamMaili_2_Baslik { get; }
+	public abstract string SpamMaili_2_1 { get; }
+	public abstract string SpamMaili_2_2 { get; }
+	public abstract string SpamMaili_3_Baslik { get; }
+	public abstract string SpamMaili_3_1 { get; }
+	public abstract string SpamMaili_3_2 { get; }
+	public abstract string SpamMaili_4_Baslik { get; }
+	public abstract string SpamMaili_4_1 { get; }
+	public abstract string SpamMaili_4_2 { get; }
+	public abstract string BlackMaili_1_Baslik { get; }
+	public abstract string BlackMaili_1_Yazi { get; }
+	public abstract string Bildirim1 { get; }
+	public abstract string Bildirim2 { get; }
+	public abstract string Bildirim3 { get; }
+	public abstract string Bildirim4 { get; }
+	public abstract string Bildirim5 { get; }
+	public abstract string Bildirim6 { get; }
+	public abstract string Bildirim7 { get; }
+	public abstract string Bildirim8 { get; }
+	public abstract string Bildirim9 { get; }
+	public abstract string Bildirim10 { get; }
+	public abstract string Bildirim11 { get; }
+	public abstract string Bildirim12 { get; }
+	public abstract string Bildirim13 { get; }
+	public abstract string Bildirim14 { get; }
+	public abstract string Bildirim15 { get; }
+	public abstract string Bildirim16 { get; }
+	public abstract string Bildirim17 { get; }
+	public abstract string Bildirim18 { get; }
+	public abstract string Bildirim19 { get; }
+	public abstract string Bildirim20 { get; }
+	public abstract string Bildirim21 { get; }
+}
